@@ -1,0 +1,62 @@
+using System;
+using System.IO;
+using UnityEngine;
+using Xunit;
+
+public class JobTests
+{
+	static string Shown(Action job)
+	{
+		var output = new StringWriter();
+		Console.SetOut(output);
+		job();
+		return output.ToString();
+	}
+
+	[Fact]
+	public void ForeverKeepsOneCopyThroughLevelsZeroOneAndTwelve()
+	{
+		Example.Load(0);
+		var kept = Forever.forever;
+		Assert.True(Example.Load(1) == null && Example.Load(12) == null);
+		Assert.True(kept == Forever.forever && kept != null);
+		Example.Load(2);
+		Assert.True(kept == null);
+		var copy = Example.Load(0);
+		Assert.True(copy == Forever.forever && copy != null);
+	}
+
+	[Fact]
+	public void ToggleAdsAlternatesAdMobAndLeadboltOnAndroid()
+	{
+		AdsTest.ResetToggles();
+		Application.platform = RuntimePlatform.WindowsPlayer;
+		Assert.DoesNotContain("interstitial", Shown(() => Example.Load(0)));
+		Application.platform = RuntimePlatform.Android;
+		Assert.StartsWith("AdMob", Shown(AdsTest.Toggle_ads));
+		Assert.Equal("", Shown(AdsTest.Toggle_ads));
+		Assert.StartsWith("Leadbolt display: " + AdsTest.LeadboltIntertestialID, Shown(() => Example.Load(1)));
+		AdsTest.ResetToggles();
+		Assert.StartsWith("Leadbolt", Shown(AdsTest.Toggle_ads));
+	}
+
+	[Fact]
+	public void CoroutinesWaitForTheirNetworkThenShowOneAd()
+	{
+		var unityAds = AdsTest.displayunityads();
+		var colony = AdsTest.DisplayColonyAds();
+		Assert.Equal("", Shown(() => Assert.True(unityAds.MoveNext() && colony.MoveNext())));
+		AdsTest.InitializeUnityAds(true);
+		AdsTest.InitializeAdsColony();
+		Assert.Equal("Unity Ads video: " + AdsTest.UnityAdsId + "\nAdColony video: " + AdsTest.ZoneID + "\n",
+			Shown(() => Assert.False(unityAds.MoveNext() || colony.MoveNext())));
+	}
+
+	[Fact]
+	public void OtherAdsShowOnceWithTheirOwnLocationOrSection()
+	{
+		Assert.Equal("Chartboost interstitial: Default\n", Shown(AdsTest.ShowChatboost));
+		Assert.Equal("Leadbolt audio: " + AdsTest.LeatboltAudioAd + "\n", Shown(AdsTest.ShowLeadboltAudioAD));
+		Assert.Equal("Leadbolt display: " + AdsTest.LeatboltAlertID + "\n", Shown(AdsTest.ShowAlertAd));
+	}
+}

@@ -3,13 +3,13 @@ using System.IO;
 using UnityEngine;
 using Xunit;
 
-public class JobTests
+public class Tests
 {
-	static string Shown(Action job)
+	static string Shown(Action action)
 	{
 		var output = new StringWriter();
 		Console.SetOut(output);
-		job();
+		action();
 		return output.ToString();
 	}
 

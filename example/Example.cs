@@ -12,7 +12,7 @@ public class Example
 		AdsTest.ResetToggles();
 		for (var ad = AdsTest.displayunityads(); ad.MoveNext();) ;
 		for (var ad = AdsTest.DisplayColonyAds(); ad.MoveNext();) ;
-		AdsTest.ShowChatboost();
+		AdsTest.ShowChartboost();
 		AdsTest.ShowLeadboltAudioAD();
 		AdsTest.ShowAlertAd();
 		for (int i = 1; i < args.Length; i++)

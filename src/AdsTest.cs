@@ -36,7 +36,7 @@ public class AdsTest {
 	}
 
 
-	public static void ShowChatboost()
+	public static void ShowChartboost()
 	{
 
 		Chartboost.showInterstitial(CBLocation.Default);

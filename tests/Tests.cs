@@ -55,7 +55,7 @@ public class Tests
 	[Fact]
 	public void OtherAdsShowOnceWithTheirOwnLocationOrSection()
 	{
-		Assert.Equal("Chartboost interstitial: Default\n", Shown(AdsTest.ShowChatboost));
+		Assert.Equal("Chartboost interstitial: Default\n", Shown(AdsTest.ShowChartboost));
 		Assert.Equal("Leadbolt audio: " + AdsTest.LeatboltAudioAd + "\n", Shown(AdsTest.ShowLeadboltAudioAD));
 		Assert.Equal("Leadbolt display: " + AdsTest.LeatboltAlertID + "\n", Shown(AdsTest.ShowAlertAd));
 	}

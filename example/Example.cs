@@ -7,7 +7,7 @@ public class Example
 	{
 		Application.platform = Enum.Parse<RuntimePlatform>(args[0]);
 		AdsTest.InitializeUnityAds(true);
-		AdsTest.InitializeAdsColony();
+		AdsTest.InitializeAdColony();
 		AdsTest.InitializeChartboost();
 		AdsTest.ResetToggles();
 		for (var ad = AdsTest.displayunityads(); ad.MoveNext();) ;

@@ -46,7 +46,7 @@ public class AdsTest {
 	/// <summary>
 	/// The zone list must include ZoneID for DisplayColonyAds to find a video.
 	/// </summary>
-	public static void InitializeAdsColony()
+	public static void InitializeAdColony()
 	{
 		// Configure AdColony once in your app with the app version number, your AdColony App ID and all your Video Zone IDs.
 		AdColony.Configure(Appversion, AppID, new string[]{ZoneID});

@@ -47,7 +47,7 @@ public class Tests
 		var colony = AdsTest.DisplayColonyAds();
 		Assert.Equal("", Shown(() => Assert.True(unityAds.MoveNext() && colony.MoveNext())));
 		AdsTest.InitializeUnityAds(true);
-		AdsTest.InitializeAdsColony();
+		AdsTest.InitializeAdColony();
 		Assert.Equal("Unity Ads video: " + AdsTest.UnityAdsId + "\nAdColony video: " + AdsTest.ZoneID + "\n",
 			Shown(() => Assert.False(unityAds.MoveNext() || colony.MoveNext())));
 	}

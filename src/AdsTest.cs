@@ -8,8 +8,8 @@ public class AdsTest {
 
 	public static string UnityAdsId = "YOUR_UNITY_ADS_GAME_ID";
 	public static string LeadboltIntertestialID = "YOUR_LEADBOLT_INTERSTITIAL_SECTION_ID";
-	public static string LeatboltAudioAd = "YOUR_LEADBOLT_AUDIO_SECTION_ID";
-	public static string LeatboltAlertID = string.Empty;
+	public static string LeadboltAudioAd = "YOUR_LEADBOLT_AUDIO_SECTION_ID";
+	public static string LeadboltAlertID = string.Empty;
 	public static string AppID = "YOUR_ADCOLONY_APP_ID";
 	public static string Appversion = "1.0";
 	public static string ZoneID = "YOUR_ADCOLONY_ZONE_ID";
@@ -22,7 +22,7 @@ public class AdsTest {
 	}
 	public static void ShowAlertAd()
 	{
-		AdController.initAdWithSectionId (LeatboltAlertID, AdController.TYPE_DISPLAY);
+		AdController.initAdWithSectionId (LeadboltAlertID, AdController.TYPE_DISPLAY);
 		AdController.loadAd ();
 
 	}
@@ -103,7 +103,7 @@ public class AdsTest {
 	}
 	public static void ShowLeadboltAudioAD()
 	{
-		AdController.initAdWithSectionId (LeatboltAudioAd, AdController.TYPE_AUDIO);
+		AdController.initAdWithSectionId (LeadboltAudioAd, AdController.TYPE_AUDIO);
 		AdController.loadAudioAd ();
 
 	}

@@ -7,7 +7,7 @@ using System.Collections.Generic;
 public class AdsTest {
 
 	public static string UnityAdsId = "YOUR_UNITY_ADS_GAME_ID";
-	public static string LeadboltIntertestialID = "YOUR_LEADBOLT_INTERSTITIAL_SECTION_ID";
+	public static string LeadboltInterstitialID = "YOUR_LEADBOLT_INTERSTITIAL_SECTION_ID";
 	public static string LeadboltAudioAd = "YOUR_LEADBOLT_AUDIO_SECTION_ID";
 	public static string LeadboltAlertID = string.Empty;
 	public static string AppID = "YOUR_ADCOLONY_APP_ID";
@@ -85,7 +85,7 @@ public class AdsTest {
 				}
 			} else {
 				if (PlayerPrefs.GetInt ("togle_Leatbolt") == 0) {
-					ShowLeadboltIntertestial ();
+					ShowLeadboltInterstitial ();
 					PlayerPrefs.SetInt ("togle_Leatbolt", 1);
 					PlayerPrefs.SetInt ("togle_Admob", 0);
 					Debug.Log ("LeatBolt Called");
@@ -95,10 +95,10 @@ public class AdsTest {
 	}
 
 
-	public static void ShowLeadboltIntertestial()
+	public static void ShowLeadboltInterstitial()
 	{
 		
-		AdController.initAdWithSectionId (LeadboltIntertestialID, AdController.TYPE_DISPLAY);
+		AdController.initAdWithSectionId (LeadboltInterstitialID, AdController.TYPE_DISPLAY);
 		AdController.loadAd ();
 	}
 	public static void ShowLeadboltAudioAD()

@@ -35,7 +35,7 @@ public class Tests
 		Application.platform = RuntimePlatform.Android;
 		Assert.StartsWith("AdMob", Shown(AdsTest.Toggle_ads));
 		Assert.Equal("", Shown(AdsTest.Toggle_ads));
-		Assert.StartsWith("Leadbolt display: " + AdsTest.LeadboltIntertestialID, Shown(() => Example.Load(1)));
+		Assert.StartsWith("Leadbolt display: " + AdsTest.LeadboltInterstitialID, Shown(() => Example.Load(1)));
 		AdsTest.ResetToggles();
 		Assert.StartsWith("Leadbolt", Shown(AdsTest.Toggle_ads));
 	}

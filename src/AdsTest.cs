@@ -8,7 +8,7 @@ public class AdsTest {
 
 	public static string UnityAdsId = "YOUR_UNITY_ADS_GAME_ID";
 	public static string LeadboltInterstitialID = "YOUR_LEADBOLT_INTERSTITIAL_SECTION_ID";
-	public static string LeadboltAudioAd = "YOUR_LEADBOLT_AUDIO_SECTION_ID";
+	public static string LeadboltAudioID = "YOUR_LEADBOLT_AUDIO_SECTION_ID";
 	public static string LeadboltAlertID = string.Empty;
 	public static string AppID = "YOUR_ADCOLONY_APP_ID";
 	public static string Appversion = "1.0";
@@ -103,7 +103,7 @@ public class AdsTest {
 	}
 	public static void ShowLeadboltAudioAD()
 	{
-		AdController.initAdWithSectionId (LeadboltAudioAd, AdController.TYPE_AUDIO);
+		AdController.initAdWithSectionId (LeadboltAudioID, AdController.TYPE_AUDIO);
 		AdController.loadAudioAd ();
 
 	}

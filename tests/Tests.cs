@@ -56,7 +56,7 @@ public class Tests
 	public void OtherAdsShowOnceWithTheirOwnLocationOrSection()
 	{
 		Assert.Equal("Chartboost interstitial: Default\n", Shown(AdsTest.ShowChartboost));
-		Assert.Equal("Leadbolt audio: " + AdsTest.LeadboltAudioAd + "\n", Shown(AdsTest.ShowLeadboltAudioAD));
+		Assert.Equal("Leadbolt audio: " + AdsTest.LeadboltAudioID + "\n", Shown(AdsTest.ShowLeadboltAudioAD));
 		Assert.Equal("Leadbolt display: " + AdsTest.LeadboltAlertID + "\n", Shown(AdsTest.ShowAlertAd));
 	}
 }

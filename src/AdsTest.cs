@@ -88,7 +88,7 @@ public class AdsTest {
 					ShowLeadboltInterstitial ();
 					PlayerPrefs.SetInt ("togle_Leatbolt", 1);
 					PlayerPrefs.SetInt ("togle_Admob", 0);
-					Debug.Log ("LeatBolt Called");
+					Debug.Log ("Leadbolt Called");
 				}
 			}
 		}
